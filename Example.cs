@@ -1,12 +1,11 @@
-// Does Unity's part: lays out the scene, calls Start, presses the buttons.
 using UnityEngine;
 using UnityEngine.Advertisements;
 
 public static class Example {
 	public static void Main () {
-		CreditManager credits = new CreditManager ();
-		GameObject.scene ["CreditManager"] = new GameObject { component = credits };
-		UnityAdsShow ads = new UnityAdsShow ();
+		CreditManager credits = new ();
+		GameObject.scene ["CreditManager"] = new () { component = credits };
+		UnityAdsShow ads = new ();
 		new GameObject { component = ads }.SendMessage ("Start");
 		ads.ShowBanner ();
 		ads.ShowStartApp ();

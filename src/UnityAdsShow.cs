@@ -34,7 +34,7 @@ public class UnityAdsShow : MonoBehaviour {
 	}
 
 	public void ShowAdRewarded(){
-		if (Advertisement.IsReady ())
+		if (Advertisement.IsReady ("rewardedVideo"))
 			Advertisement.Show ("rewardedVideo", new ShowOptions { resultCallback = HandleShowResult });
 		else {
 			// Loading the next fallback ad right after showing keeps one ready for the next call.

@@ -1,4 +1,4 @@
-// Stand-in for Unity, Unity Ads and StartApp: only the members src/ calls.
+// Stand-in for Unity and both ad services.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -11,7 +11,7 @@ namespace UnityEngine {
 		public MonoBehaviour component;
 
 		public static GameObject Find (string name) { return scene.GetValueOrDefault (name); }
-		public void SendMessage (string methodName) { component.GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke (component, null); }
+		public void SendMessage (string methodName) { component.GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke (component, null); }
 	}
 
 	public static class PlayerPrefs {
@@ -33,9 +33,10 @@ namespace UnityEngine.Advertisements {
 	public class ShowOptions { public Action<ShowResult> resultCallback; }
 
 	public static class Advertisement {
-		public static ShowResult? result; // null: no ad is ready
+		public static ShowResult? result;
+		public static string loading;
 		public static void Initialize (string gameId, bool testMode) { }
-		public static bool IsReady () { return result != null; }
+		public static bool IsReady (string placementId = "") { return result != null && placementId != loading; }
 		public static void Show () { }
 		public static void Show (string placementId, ShowOptions options) { options.resultCallback (result.Value); }
 	}

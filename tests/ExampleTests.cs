@@ -1,11 +1,12 @@
-using UnityEngine;
 using Xunit;
 
 public class ExampleTests {
 	[Fact]
 	public void OnlyAFinishedVideoPaysCredits () {
 		Example.Main ();
-		Assert.Equal (20, ((CreditManager) GameObject.Find ("CreditManager").component).credits);
-		Assert.Equal (2, StartApp.StartAppWrapper.adsShown);
+		UnityEngine.Advertisements.Advertisement.loading = "rewardedVideo";
+		new UnityAdsShow ().ShowAdRewarded ();
+		Assert.Equal (20, ((CreditManager) UnityEngine.GameObject.Find ("CreditManager").component).credits);
+		Assert.Equal (3, StartApp.StartAppWrapper.adsShown);
 	}
 }
