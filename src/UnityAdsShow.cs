@@ -52,9 +52,7 @@ public class UnityAdsShow : MonoBehaviour {
 			{
 				creditManager = GameObject.Find ("CreditManager");
 				// A missing Money key reads as 0, so the first reward saves 20.
-				int temp = PlayerPrefs.GetInt("Money");
-				temp = temp + 20;
-				PlayerPrefs.SetInt("Money",temp);
+				PlayerPrefs.SetInt("Money", PlayerPrefs.GetInt("Money") + 20);
 				creditManager.SendMessage("UpdateCredits");
 				break;
 			}
